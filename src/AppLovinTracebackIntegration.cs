@@ -18,7 +18,7 @@ namespace Soomla.Traceback.Integrations
 
         }
 
-        private static AppLovinTracebackIntegration Instance {
+        public static AppLovinTracebackIntegration Instance {
 			get {
 				if (instance == null) {
 					instance = new AppLovinTracebackIntegration();
